@@ -25,8 +25,10 @@ namespace SyvaNo.Forms
 
         private void AddMembers_Load(object sender, EventArgs e)
         {
-            // The form starts collapsed and timer1 grows it on each tick.
-            this.Height = 0;
+            // The form starts collapsed and timer1 grows it on each tick. Collapsed keeps one pixel
+            // of pictureBox1: under Mono a zero height leaves a negative client height, and a control
+            // shrunk to nothing comes back above the fields.
+            this.Height -= this.pictureBox1.Height - 1;
             this.Width = 0;
             timer1.Start();
         }

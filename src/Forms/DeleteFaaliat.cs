@@ -84,8 +84,10 @@ namespace SyvaNo.Forms
 		private void DeleteFaaliat_Load(object sender, EventArgs e)
 		{
 			// Starting at zero size lets timer1 grow the window; width grows first, then height
-			// once width reaches 550.
-			this.Height = 0;
+			// once width reaches 550. Collapsed keeps one pixel of pictureBox1: under Mono a zero
+			// height leaves a negative client height, and a control shrunk to nothing comes back
+			// above the grid.
+			this.Height -= this.pictureBox1.Height - 1;
 			this.Width = 0;
 			this.timer1.Start();
 			try
