@@ -13,11 +13,11 @@ namespace SyvaNo
 			var splash = new SplashScreen();
 			Application.EnableVisualStyles();
 			AppDomain.CurrentDomain.SetPrincipalPolicy(PrincipalPolicy.UnauthenticatedPrincipal);
-			Thread thread = new Thread(() => splash.ShowDialog());
+			Thread thread = new Thread(() => { splash.ShowDialog(); splash.Dispose(); });
 			thread.Start();
-			// The splash gets a fixed 5.5 seconds; aborting its thread ends the dialog.
+			// The splash gets a fixed 5.5 seconds; closing it on its own thread ends the dialog.
 			Thread.Sleep(5500);
-			thread.Abort();
+			splash.Invoke(new Action(splash.Close));
 			Thread.Sleep(100);
 			var x = new Form1();
 			x.ShowDialog();

@@ -196,7 +196,6 @@ namespace SyvaNo.Forms
                     sr.Close();
                     string[] rows = res.Split('+');
                     string s = ID12.ToString();
-                    st = new StreamWriter((Application.StartupPath + @"\database.txt"), false);
                     // Stops one short to skip the empty piece after the final '+'. Every earlier
                     // row needs at least 18 cells, or the indexing below throws.
                     for (int i = 0; i < rows.Length - 1; i++)
@@ -219,6 +218,7 @@ namespace SyvaNo.Forms
                             ii++;
                         }
                     }
+                    st = new StreamWriter((Application.StartupPath + @"\database.txt"), false);
                     st.Write("");
                     st.Write(val);
                     st.Close();

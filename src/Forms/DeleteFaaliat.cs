@@ -37,7 +37,8 @@ namespace SyvaNo.Forms
 					'+'
 				});
 				// The file holds records ending in '+', so the piece after the last '+' is
-				// skipped; each record must have at least six ';' fields or the row is not added.
+				// skipped; each record must have at least six ';' fields, or the error message
+				// shows instead of the list.
 				for (int i = 0; i < array.Length - 1; i++)
 				{
 					string text2 = array[i];
@@ -66,6 +67,7 @@ namespace SyvaNo.Forms
 			}
 			catch
 			{
+				MessageBox.Show("کاربر گرامی نرم افزار با مشکل مواجعه شده است", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RtlReading);
 			}
 		}
 
@@ -94,9 +96,7 @@ namespace SyvaNo.Forms
 			{
 				if (!File.Exists(this.filename))
 				{
-					// File.Create returns an open stream that is not closed here, so the file may
-					// stay locked for later reads in this run.
-					File.Create(this.filename);
+					File.Create(this.filename).Close();
 				}
 				else
 				{
@@ -128,12 +128,9 @@ namespace SyvaNo.Forms
 							'+'
 						};
 						string[] array = s.Split(separator);
-						// The grid row index is compared with the stored number field, which
-						// matches only while records stay numbered 0, 1, 2 in file order.
-						string text2 = this.DGW.CurrentRow.Index.ToString();
-						// Opening the writer truncates the file before the new text is built, so
-						// an exception inside the loop leaves it empty.
-						StreamWriter streamWriter = new StreamWriter(this.filename);
+						// The stored number of the selected row, which stays right when the grid is
+						// sorted.
+						string text2 = Convert.ToString(this.DGW.CurrentRow.Cells[0].Value);
 						for (int i = 0; i < array.Length - 1; i++)
 						{
 							string text3 = array[i];
@@ -165,6 +162,8 @@ namespace SyvaNo.Forms
 								num++;
 							}
 						}
+						// Opened only once the new text is built, as opening truncates the file.
+						StreamWriter streamWriter = new StreamWriter(this.filename);
 						streamWriter.Write("");
 						streamWriter.Write(text);
 						streamWriter.Close();

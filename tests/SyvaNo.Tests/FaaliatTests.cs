@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
 using SyvaNo.Forms;
@@ -24,7 +25,7 @@ namespace SyvaNo.Tests
             var messages = new List<string>();
             Timer no = Modal.AnswerMessages(DialogResult.No, messages);
             DeleteFaaliat delete = null;
-            string afterNo = null;
+            string afterNo = null, afterYes = null, afterSorted = null, number = null, name = null;
             Timer opened = Modal.Answer(form => form is DeleteFaaliat, form =>
             {
                 delete = (DeleteFaaliat)form;
@@ -34,6 +35,19 @@ namespace SyvaNo.Tests
                 no.Stop();
 
                 Timer yes = Modal.AnswerMessages(DialogResult.Yes, messages);
+                Modal.Click(delete, "stiButton1");
+                afterYes = File.ReadAllText(Faaliat);
+                number = (string)Grid(delete).Rows[1].Cells[0].Value;
+                name = (string)Grid(delete).Rows[1].Cells[1].Value;
+
+                // Sorted as by a header click, the selected row is found by its number.
+                Grid(delete).Sort(Grid(delete).Columns[1], ListSortDirection.Descending);
+                Grid(delete).CurrentCell = Grid(delete).Rows[0].Cells[0];
+                Modal.Click(delete, "stiButton1");
+                afterSorted = File.ReadAllText(Faaliat);
+
+                // A record cut short in the file stops the delete before the file is opened.
+                File.AppendAllText(Faaliat, "1;p+");
                 Modal.Click(delete, "stiButton1");
                 yes.Stop();
                 delete.Close();
@@ -46,11 +60,14 @@ namespace SyvaNo.Tests
                 no.Stop();
             }
 
+            const string ask = "آیا مایلید مورد انتخاب شده حذف شود؟";
             Assert.Equal(before, afterNo);
-            Assert.Equal(new[] { "آیا مایلید مورد انتخاب شده حذف شود؟", "آیا مایلید مورد انتخاب شده حذف شود؟" }, messages);
-            Assert.Equal("0;a;b;c;d;e+1;k;l;m;n;o+", File.ReadAllText(Faaliat));
-            Assert.Equal("1", Grid(delete).Rows[1].Cells[0].Value);
-            Assert.Equal("k", Grid(delete).Rows[1].Cells[1].Value);
+            Assert.Equal(new[] { ask, ask, ask, ask, "کاربر گرامی نرم افزار با مشکل مواجعه شده است" }, messages);
+            Assert.Equal("0;a;b;c;d;e+1;k;l;m;n;o+", afterYes);
+            Assert.Equal("1", number);
+            Assert.Equal("k", name);
+            Assert.Equal("0;a;b;c;d;e+", afterSorted);
+            Assert.Equal("0;a;b;c;d;e+1;p+", File.ReadAllText(Faaliat));
         }
 
         [Fact]

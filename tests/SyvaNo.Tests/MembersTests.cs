@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -40,6 +41,8 @@ namespace SyvaNo.Tests
             timer.Stop();
 
             Assert.Equal(2, rows);
+            // The splash is closed on its own thread, so it may take a moment to leave.
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => !Application.OpenForms.OfType<SplashScreen>().Any(), 10000));
         }
 
         [Fact]
@@ -127,6 +130,22 @@ namespace SyvaNo.Tests
                 string edited = Record(1, "b", "+").Replace(";b1;", ";new;");
                 Assert.Equal(Record(0, "a", "+") + edited + Record(2, "c", "+"), File.ReadAllText(Database));
                 Assert.Equal("new", grid.Rows[1].Cells[1].Value);
+            }
+        }
+
+        [Fact]
+        public void EditKeepsTheDatabaseWhenAPlusInAFieldCutsARecordShort()
+        {
+            // A '+' typed in a field, as in a mobile number, ends its record early.
+            string before = Record(0, "a", ";+") + Record(1, "b", ";+").Replace("b13", "+98912");
+            File.WriteAllText(Database, before);
+            using (var form = new AddMembers())
+            {
+                form.cou = 0;
+                form.Show();
+                Fill(form, "x");
+                Assert.Throws<IndexOutOfRangeException>(() => Modal.Click(form, "stiButton1"));
+                Assert.Equal(before, File.ReadAllText(Database));
             }
         }
 
