@@ -13,15 +13,15 @@ namespace SyvaNo.Forms
             InitializeComponent();
         }
 
-        public int cou = 1;
-        private int ID11;
-        public int ID12;
+        public int mode = 1;
+        private int newID;
+        public int editedID;
         [DllImport("user32.dll")]
         public static extern int SendMessage(IntPtr hwnd, int msg, int wParam, int lParam);
         [DllImport("user32.dll")]
         public static extern bool ReleaseCapture();
-        private const int WM = 0xA1;
-        private const int HT = 0x2;
+        private const int WM_NCLBUTTONDOWN = 0xA1;
+        private const int HTCAPTION = 0x2;
 
         private void AddMembers_Load(object sender, EventArgs e)
         {
@@ -40,15 +40,15 @@ namespace SyvaNo.Forms
         }
 
         /// <summary>
-        /// 0xA1 and 2 are WM_NCLBUTTONDOWN and HTCAPTION. Once mouse capture is released, the press
-        /// is handed to Windows as a title-bar click, so dragging on the form moves the window.
+        /// Once mouse capture is released, the press is handed to Windows as a title-bar click, so
+        /// dragging on the form moves the window.
         /// </summary>
         private void AddMembers_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
                 ReleaseCapture();
-                SendMessage(this.Handle, WM, HT, 0);
+                SendMessage(this.Handle, WM_NCLBUTTONDOWN, HTCAPTION, 0);
             }
         }
 
@@ -167,17 +167,17 @@ namespace SyvaNo.Forms
             else
             {
                 StreamWriter st;
-                // A cou of 1 appends a new record. A cou of 0 rewrites the file and replaces the
-                // record whose ID equals ID12. Any other value passes validation but saves
+                // A mode of 1 appends a new record. A mode of 0 rewrites the file and replaces the
+                // record whose ID equals editedID. Any other value passes validation but saves
                 // nothing.
-                if (cou == 1)
+                if (mode == 1)
                 {
-                     ID11 = getid();
+                     newID = getid();
                     st = new StreamWriter(Application.StartupPath + @"\database.txt", true);
                     // This is the layout both branches read back: an ID, then 17 fields each
                     // followed by ';', with the record closed by '+'. A field containing ';' or
                     // '+' shifts every later cell of that record.
-                    st.Write(ID11 + ";" + TextBox1.Text + ";" + TextBox2.Text + ";" + TextBox3.Text + ";" + TextBox4.Text + ";" + TextBox5.Text + ";" +
+                    st.Write(newID + ";" + TextBox1.Text + ";" + TextBox2.Text + ";" + TextBox3.Text + ";" + TextBox4.Text + ";" + TextBox5.Text + ";" +
                         TextBox6.Text + ";" + TextBox7.Text + ";" + TextBox8.Text + ";" + TextBox9.Text + ";" + TextBox10.Text + ";" + TextBox11.Text + ";" +
                         TextBox12.Text + ";" + TextBox13.Text + ";" + TextBox14.Text + ";" + TextBox15.Text + ";" + TextBox16.Text + ";" + TextBox17.Text + ";+");
                     st.Close();
@@ -185,7 +185,7 @@ namespace SyvaNo.Forms
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1,
                        MessageBoxOptions.RtlReading);
                 }
-                else if (cou == 0)
+                else if (mode == 0)
                 {
                     int ii = 0;
                     string val = "";
@@ -195,7 +195,7 @@ namespace SyvaNo.Forms
                     string res = sr.ReadToEnd();
                     sr.Close();
                     string[] rows = res.Split('+');
-                    string s = ID12.ToString();
+                    string s = editedID.ToString();
                     // Stops one short to skip the empty piece after the final '+'. Every earlier
                     // row needs at least 18 cells, or the indexing below throws.
                     for (int i = 0; i < rows.Length - 1; i++)

@@ -67,8 +67,8 @@ namespace SyvaNo.Home
                 return;
             }
             AddMembers form = new AddMembers();
-            form.cou = 0;
-            form.ID12 = int.Parse(DGW.CurrentRow.Cells[0].Value.ToString());
+            form.mode = 0;
+            form.editedID = int.Parse(DGW.CurrentRow.Cells[0].Value.ToString());
             for (int i = 1; i <= 17; i++)
             {
                 form.Controls["TextBox" + i].Text = DGW.CurrentRow.Cells[i].Value.ToString();

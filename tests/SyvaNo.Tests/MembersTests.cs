@@ -100,15 +100,15 @@ namespace SyvaNo.Tests
         {
             File.WriteAllText(Database, Record(0, "a", ";+") + Record(1, "b", ";+") + Record(5, "c", ";+"));
             string[] handed = null;
-            int cou = -1, id = -1;
+            int mode = -1, id = -1;
             var messages = new List<string>();
             Timer answers = Modal.AnswerMessages(DialogResult.OK, messages);
             Timer editor = Modal.Answer(form => form is AddMembers, form =>
             {
                 var edit = (AddMembers)form;
                 handed = Enumerable.Range(1, 17).Select(i => edit.Controls["TextBox" + i].Text).ToArray();
-                cou = edit.cou;
-                id = edit.ID12;
+                mode = edit.mode;
+                id = edit.editedID;
                 edit.TextBox1.Text = "new";
                 Modal.Click(edit, "stiButton1");
                 edit.Close();
@@ -124,7 +124,7 @@ namespace SyvaNo.Tests
                 answers.Stop();
 
                 Assert.Empty(messages);
-                Assert.Equal(0, cou);
+                Assert.Equal(0, mode);
                 Assert.Equal(1, id);
                 Assert.Equal(Enumerable.Range(1, 17).Select(i => "b" + i), handed);
                 string edited = Record(1, "b", "+").Replace(";b1;", ";new;");
@@ -141,7 +141,7 @@ namespace SyvaNo.Tests
             File.WriteAllText(Database, before);
             using (var form = new AddMembers())
             {
-                form.cou = 0;
+                form.mode = 0;
                 form.Show();
                 Fill(form, "x");
                 Assert.Throws<IndexOutOfRangeException>(() => Modal.Click(form, "stiButton1"));
