@@ -21,7 +21,7 @@ namespace SyvaNo.Forms
 			{
 				// The count of '+' separators equals the number of stored records, assuming the
 				// file ends with '+'.
-				this.ID1 = this.getid();
+				this.recordCount = this.getid();
 				DataTable dataTable = new DataTable();
 				dataTable.Columns.Add("1");
 				dataTable.Columns.Add("2");
@@ -32,30 +32,14 @@ namespace SyvaNo.Forms
 				StreamReader streamReader = new StreamReader(this.filename);
 				string text = streamReader.ReadToEnd();
 				streamReader.Close();
-				string[] array = text.Split(new char[]
-				{
-					'+'
-				});
+				string[] rows = text.Split('+');
 				// The file holds records ending in '+', so the piece after the last '+' is
 				// skipped; each record must have at least six ';' fields, or the error message
 				// shows instead of the list.
-				for (int i = 0; i < array.Length - 1; i++)
+				for (int i = 0; i < rows.Length - 1; i++)
 				{
-					string text2 = array[i];
-					char[] separator = new char[]
-					{
-						';'
-					};
-					string[] array2 = text2.Split(separator);
-					dataTable.Rows.Add(new object[]
-					{
-						array2[0],
-						array2[1],
-						array2[2],
-						array2[3],
-						array2[4],
-						array2[5]
-					});
+					string[] cells = rows[i].Split(';');
+					dataTable.Rows.Add(cells[0], cells[1], cells[2], cells[3], cells[4], cells[5]);
 				}
 				this.DGW.DataSource = dataTable;
 				this.DGW.Columns[0].HeaderText = "شماره";
@@ -76,11 +60,8 @@ namespace SyvaNo.Forms
 			StreamReader streamReader = new StreamReader(this.filename);
 			string text = streamReader.ReadToEnd();
 			streamReader.Close();
-			string[] array = text.Split(new char[]
-			{
-				'+'
-			});
-			return array.Length - 1;
+			string[] rows = text.Split('+');
+			return rows.Length - 1;
 		}
 
 		private void DeleteFaaliat_Load(object sender, EventArgs e)
@@ -118,54 +99,30 @@ namespace SyvaNo.Forms
 					// With no rows CurrentRow would be null, so nothing is written.
 					if (this.DGW.RowCount > 0)
 					{
-						int num = 0;
-						string text = "";
+						int newNumber = 0;
+						string newText = "";
 						StreamReader streamReader = new StreamReader(this.filename);
-						string s = streamReader.ReadToEnd();
+						string text = streamReader.ReadToEnd();
 						streamReader.Close();
-						char[] separator = new char[]
-						{
-							'+'
-						};
-						string[] array = s.Split(separator);
+						string[] rows = text.Split('+');
 						// The stored number of the selected row, which stays right when the grid is
 						// sorted.
-						string text2 = Convert.ToString(this.DGW.CurrentRow.Cells[0].Value);
-						for (int i = 0; i < array.Length - 1; i++)
+						string selectedNumber = Convert.ToString(this.DGW.CurrentRow.Cells[0].Value);
+						for (int i = 0; i < rows.Length - 1; i++)
 						{
-							string text3 = array[i];
-							char[] separator2 = new char[]
-							{
-								';'
-							};
-							string[] array2 = text3.Split(separator2);
-							if (array2[0] != text2)
+							string[] cells = rows[i].Split(';');
+							if (cells[0] != selectedNumber)
 							{
 								// Kept records are renumbered from zero so stored numbers keep
 								// matching grid row indices.
-								text = string.Concat(new object[]
-								{
-									text,
-									num,
-									";",
-									array2[1],
-									";",
-									array2[2],
-									";",
-									array2[3],
-									";",
-									array2[4],
-									";",
-									array2[5],
-									"+"
-								});
-								num++;
+								newText = newText + newNumber + ";" + cells[1] + ";" + cells[2] + ";" + cells[3] + ";" + cells[4] + ";" + cells[5] + "+";
+								newNumber++;
 							}
 						}
 						// Opened only once the new text is built, as opening truncates the file.
 						StreamWriter streamWriter = new StreamWriter(this.filename);
 						streamWriter.Write("");
-						streamWriter.Write(text);
+						streamWriter.Write(newText);
 						streamWriter.Close();
 						this.ShowList();
 					}
@@ -253,7 +210,7 @@ namespace SyvaNo.Forms
 			this.stiButton1.ButtonColor = SystemColors.Control;
 			this.stiButton1.Cursor = Cursors.Hand;
 			this.stiButton1.Font = new Font("B Homa", 8.25f);
-			this.stiButton1.Image = (Properties.Resources.document_delete);
+			this.stiButton1.Image = Properties.Resources.document_delete;
 			this.stiButton1.ImageAlign = ContentAlignment.MiddleRight;
 			this.stiButton1.Location = new Point(57, 484);
 			this.stiButton1.Name = "stiButton1";
@@ -290,7 +247,7 @@ namespace SyvaNo.Forms
 			this.PerformLayout();
 		}
 
-		public int ID1;
+		public int recordCount;
 
 		private DataTable datat = new DataTable();
 
