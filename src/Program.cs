@@ -19,8 +19,7 @@ namespace SyvaNo
 			Thread.Sleep(5500);
 			splash.Invoke(new Action(splash.Close));
 			Thread.Sleep(100);
-			var x = new Form1();
-			x.ShowDialog();
+			new Form1().ShowDialog();
 			// The unauthenticated principal policy set above makes this check false, so the second
 			// Form1 is not run.
 			if (Thread.CurrentPrincipal.Identity.IsAuthenticated)
